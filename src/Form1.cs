@@ -11,6 +11,200 @@ namespace ELLARIA
 {
     public partial class Form1 : Form
     {
+        private bool communication_enabled = false;
+        private IntPtr connectedDevice;
+        // Video standard: 0 NTSC, 1 PAL.
+        private byte N_P = 0;
+        private byte slave_rom;
+        private byte enc_burst;
+        private byte enc_Ugain;
+        private byte enc_Vgain;
+        // Row r is the memory device at 0xA0 + 2r, the column its offset.
+        private byte[,] rom_read_data = new byte[8, 256];
+
+        private RadioButton[] AeRadioButtons;
+        private RadioButton[] BlcRadioButtons;
+        private RadioButton[] BrightnessRadioButtons;
+        private RadioButton[] WbRadioButtons;
+        private RadioButton[] EnhanceRadioButtons;
+        private RadioButton[] MirrorRadioButtons;
+        private RadioButton[] ColormonoRadioButtons;
+        private RadioButton[] GammaRadioButtons;
+        private NumericUpDown[] GammaManualNumericUpDown;
+        private TextBox[] GammaManualTextBox;
+
+        // Integration time in microseconds of each shutter item (OFF, FL, 1/250 ... 1/100000),
+        // a row for each N_P, split into high, middle and low byte. No time reaches 65536.
+        private byte[,] inttime_h = new byte[2, 11];
+        private byte[,] inttime_m = { { 0x41, 0x27, 0x0F, 0x07, 0x03, 0x01, 0x00, 0x00, 0x00, 0x00, 0x00 },
+                                      { 0x4E, 0x20, 0x0F, 0x07, 0x03, 0x01, 0x00, 0x00, 0x00, 0x00, 0x00 } };
+        private byte[,] inttime_l = { { 0x2B, 0x10, 0xA0, 0xD0, 0xE8, 0x90, 0xC8, 0x64, 0x32, 0x14, 0x0A },
+                                      { 0x20, 0x8D, 0xA0, 0xD0, 0xE8, 0x90, 0xC8, 0x64, 0x32, 0x14, 0x0A } };
+        // Row: AGC maximum in dB. Columns N_P * 6 + shutter item * 3 + 0 to 2: the integration
+        // time of shutter item 0 or 1 raised by that gain, high, middle and low byte.
+        private byte[,] shut_agc_max = new byte[43, 12];
+        private byte[,] ei_agc_max = new byte[43, 12];
+        // Sensor gain code for 0 to 42 dB.
+        private byte[] globalgain = new byte[43];
+        // AE target level: index i stands for 50 + 2i IRE.
+        private byte[] brightness = new byte[51];
+        // R and B gain of the 3200K, 4400K, 5100K and 8200K presets, 128 being unity.
+        private byte[,] wb = { { 91, 234 }, { 114, 158 }, { 123, 137 }, { 149, 98 } };
+        // The 0.45, 0.6 and 1.00 curves.
+        private byte[,] gamma = { { 0, 78, 106, 127, 145, 160, 174, 187, 198, 209, 219, 229, 238, 247, 255 },
+                                  { 0, 52, 79, 101, 120, 137, 153, 168, 182, 196, 208, 221, 232, 244, 255 },
+                                  { 0, 18, 36, 55, 73, 91, 109, 128, 146, 164, 182, 200, 219, 237, 255 } };
+        // NORMAL sharpness bytes for each preset gamma.
+        private byte[,] enhance = { { 40, 24, 8 }, { 32, 20, 8 }, { 24, 16, 8 } };
+        // BLC window bytes of each BLC button.
+        private byte[] ae_cwx1_l = { 0x9D, 0x9D, 0xA1, 0xD6, 0xD6, 0xD6 };
+        private byte[] ae_cwx2_l = { 0xE1, 0xE1, 0xE0, 0xAC, 0xAC, 0xAC };
+        private byte[] ae_cwy1_l = { 0x9C, 0x9C, 0xB5, 0xA1, 0xA1, 0xA1 };
+        private byte[] ae_cwy2_l = { 0x9B, 0x9B, 0xA4, 0x40, 0x40, 0x40 };
+        private byte[] ae_yaxis_h = { 0x00, 0x00, 0x00, 0x01, 0x01, 0x01 };
+        private byte[] ae_yaxis_l = { 0xF1, 0xF1, 0xF1, 0x41, 0x41, 0x41 };
+
+        public Form1()
+        {
+            InitializeComponent();
+
+            AeRadioButtons = new RadioButton[] { radioButton_ae_ei_agc, radioButton_ae_shut_agc, radioButton_ae_shut_mgc };
+            BlcRadioButtons = new RadioButton[] { radioButton_blc_off, radioButton_blc_default_v, radioButton_blc_default_e, radioButton_blc_center, radioButton_blc_center_under, radioButton_blc_under };
+            BrightnessRadioButtons = new RadioButton[] { radioButton_brightness_100, radioButton_brightness_075, radioButton_brightness_manual };
+            WbRadioButtons = new RadioButton[] { radioButton_wb_auto, radioButton_wb_3200K, radioButton_wb_4400K, radioButton_wb_5100K, radioButton_wb_8200K, radioButton_wb_user };
+            EnhanceRadioButtons = new RadioButton[] { radioButton_enhance_off, radioButton_enhance_soft, radioButton_enhance_normal, radioButton_enhance_hard, radioButton_enhance_manual };
+            MirrorRadioButtons = new RadioButton[] { radioButton_mirror_off, radioButton_mirror_horizontal, radioButton_mirror_vertical, radioButton_mirror_hv };
+            ColormonoRadioButtons = new RadioButton[] { radioButton_colormono_color, radioButton_colormono_mono };
+            GammaRadioButtons = new RadioButton[] { radioButton_gamma_045, radioButton_gamma_060, radioButton_gamma_100, radioButton_gamma_manual };
+            GammaManualNumericUpDown = new NumericUpDown[] { numericUpDown_gamma_manual_00, numericUpDown_gamma_manual_01, numericUpDown_gamma_manual_02,
+                                                             numericUpDown_gamma_manual_03, numericUpDown_gamma_manual_04, numericUpDown_gamma_manual_05,
+                                                             numericUpDown_gamma_manual_06, numericUpDown_gamma_manual_07, numericUpDown_gamma_manual_08,
+                                                             numericUpDown_gamma_manual_09, numericUpDown_gamma_manual_10, numericUpDown_gamma_manual_11,
+                                                             numericUpDown_gamma_manual_12, numericUpDown_gamma_manual_13, numericUpDown_gamma_manual_14 };
+            GammaManualTextBox = new TextBox[] { textBox_gamma_manual_00, textBox_gamma_manual_01, textBox_gamma_manual_02,
+                                                 textBox_gamma_manual_03, textBox_gamma_manual_04, textBox_gamma_manual_05,
+                                                 textBox_gamma_manual_06, textBox_gamma_manual_07, textBox_gamma_manual_08,
+                                                 textBox_gamma_manual_09, textBox_gamma_manual_10, textBox_gamma_manual_11,
+                                                 textBox_gamma_manual_12, textBox_gamma_manual_13, textBox_gamma_manual_14 };
+
+            for (int i = 0; i < AeRadioButtons.Length; i++)
+            {
+                AeRadioButtons[i].CheckedChanged += new EventHandler(AeRadioButtons_CheckedChanged);
+            }
+            for (int i = 0; i < BlcRadioButtons.Length; i++)
+            {
+                BlcRadioButtons[i].CheckedChanged += new EventHandler(BlcRadioButtons_CheckedChanged);
+            }
+            for (int i = 0; i < BrightnessRadioButtons.Length; i++)
+            {
+                BrightnessRadioButtons[i].CheckedChanged += new EventHandler(BrightnessRadioButtons_CheckedChanged);
+            }
+            for (int i = 0; i < WbRadioButtons.Length; i++)
+            {
+                WbRadioButtons[i].CheckedChanged += new EventHandler(WbRadioButtons_CheckedChanged);
+            }
+            for (int i = 0; i < EnhanceRadioButtons.Length; i++)
+            {
+                EnhanceRadioButtons[i].CheckedChanged += new EventHandler(EnhanceRadioButtons_CheckedChanged);
+            }
+            for (int i = 0; i < MirrorRadioButtons.Length; i++)
+            {
+                MirrorRadioButtons[i].CheckedChanged += new EventHandler(MirrorRadioButtons_CheckedChanged);
+            }
+            for (int i = 0; i < ColormonoRadioButtons.Length; i++)
+            {
+                ColormonoRadioButtons[i].CheckedChanged += new EventHandler(ColormonoRadioButtons_CheckedChanged);
+            }
+            for (int i = 0; i < GammaRadioButtons.Length; i++)
+            {
+                GammaRadioButtons[i].CheckedChanged += new EventHandler(GammaRadioButtons_CheckedChanged);
+            }
+            for (int i = 0; i < GammaManualNumericUpDown.Length; i++)
+            {
+                GammaManualNumericUpDown[i].ValueChanged += new EventHandler(GammaManualNumericUpDown_ValueChanged);
+                GammaManualTextBox[i].KeyUp += new KeyEventHandler(GammaManualTextBox_KeyUp);
+            }
+
+            // Gain dB multiplies the time by 10^(dB/20). E.I. uses shutter item 0 alone.
+            for (int db = 0; db < 43; db++)
+            {
+                globalgain[db] = (byte)(6 * db);
+                for (int np = 0; np < 2; np++)
+                {
+                    for (int s = 0; s < 2; s++)
+                    {
+                        int t = (inttime_h[np, s] << 16) + (inttime_m[np, s] << 8) + inttime_l[np, s];
+                        int v = (int)Math.Round(t * Math.Pow(10, db / 20.0));
+                        shut_agc_max[db, np * 6 + s * 3] = (byte)(v >> 16);
+                        shut_agc_max[db, np * 6 + s * 3 + 1] = (byte)(v >> 8);
+                        shut_agc_max[db, np * 6 + s * 3 + 2] = (byte)v;
+                    }
+                    for (int k = 0; k < 3; k++)
+                    {
+                        ei_agc_max[db, np * 6 + k] = shut_agc_max[db, np * 6 + k];
+                    }
+                }
+            }
+            for (int i = 0; i < brightness.Length; i++)
+            {
+                brightness[i] = (byte)(50 + 2 * i);
+            }
+        }
+
+        /// <summary>
+        /// Left at -1, the shutter lists would index the time tables with -1.
+        /// </summary>
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            comboBox_ae_ei_agc_max.SelectedIndex = 0;
+            comboBox_ae_shut_agc_shut.SelectedIndex = 0;
+            comboBox_ae_shut_mgc_shut.SelectedIndex = 0;
+        }
+
+        private void button_connect_Click(object sender, EventArgs e)
+        {
+            if (button_connect.Text == "disconnected")
+            {
+                uint numDevices = 0;
+                int phy_res = CP2112_DLL.HidSmbus_GetNumDevices(ref numDevices, 0x10C4, 0xEA90);
+                if (phy_res != 0x00 || numDevices == 0)
+                {
+                    label_i2c_msg.Text = "I2C接続エラー:HidSmbus_GetNumDevices(" + phy_res.ToString("X4") + ")";
+                    return;
+                }
+                phy_res = CP2112_DLL.HidSmbus_Open(ref connectedDevice, 0, 0x10C4, 0xEA90);
+                if (phy_res != 0x00)
+                {
+                    label_i2c_msg.Text = "I2C接続エラー:HidSmbus_Open(" + phy_res.ToString("X4") + ")";
+                    return;
+                }
+                button_connect.Text = "connected";
+                menuToolInitializeRom.Enabled = true;
+                menuToolAllROMwrite.Enabled = true;
+                menuToolAllROMread.Enabled = true;
+                communication_enabled = true;
+                burst_read(N_P);
+                cis_all_read();
+            }
+            else
+            {
+                communication_enabled = false;
+                CP2112_DLL.HidSmbus_Close(connectedDevice);
+                button_connect.Text = "disconnected";
+                menuToolInitializeRom.Enabled = false;
+                menuToolAllROMwrite.Enabled = false;
+                menuToolAllROMread.Enabled = false;
+            }
+        }
+
+        private void timer_i2c_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void timer_gpio_Tick(object sender, EventArgs e)
+        {
+        }
+
         /// <summary>
         /// CheckedChanged fires on both the button being cleared and the one being set. Requiring
         /// Checked plus a match with sender means each group change is handled once, for the newly
