@@ -87,37 +87,16 @@ namespace ELLARIA
                                                  textBox_gamma_manual_09, textBox_gamma_manual_10, textBox_gamma_manual_11,
                                                  textBox_gamma_manual_12, textBox_gamma_manual_13, textBox_gamma_manual_14 };
 
-            for (int i = 0; i < AeRadioButtons.Length; i++)
+            RadioButton[][] groups = { AeRadioButtons, BlcRadioButtons, BrightnessRadioButtons, WbRadioButtons,
+                                       EnhanceRadioButtons, MirrorRadioButtons, ColormonoRadioButtons, GammaRadioButtons };
+            EventHandler[] handlers = { AeRadioButtons_CheckedChanged, BlcRadioButtons_CheckedChanged, BrightnessRadioButtons_CheckedChanged, WbRadioButtons_CheckedChanged,
+                                        EnhanceRadioButtons_CheckedChanged, MirrorRadioButtons_CheckedChanged, ColormonoRadioButtons_CheckedChanged, GammaRadioButtons_CheckedChanged };
+            for (int g = 0; g < groups.Length; g++)
             {
-                AeRadioButtons[i].CheckedChanged += new EventHandler(AeRadioButtons_CheckedChanged);
-            }
-            for (int i = 0; i < BlcRadioButtons.Length; i++)
-            {
-                BlcRadioButtons[i].CheckedChanged += new EventHandler(BlcRadioButtons_CheckedChanged);
-            }
-            for (int i = 0; i < BrightnessRadioButtons.Length; i++)
-            {
-                BrightnessRadioButtons[i].CheckedChanged += new EventHandler(BrightnessRadioButtons_CheckedChanged);
-            }
-            for (int i = 0; i < WbRadioButtons.Length; i++)
-            {
-                WbRadioButtons[i].CheckedChanged += new EventHandler(WbRadioButtons_CheckedChanged);
-            }
-            for (int i = 0; i < EnhanceRadioButtons.Length; i++)
-            {
-                EnhanceRadioButtons[i].CheckedChanged += new EventHandler(EnhanceRadioButtons_CheckedChanged);
-            }
-            for (int i = 0; i < MirrorRadioButtons.Length; i++)
-            {
-                MirrorRadioButtons[i].CheckedChanged += new EventHandler(MirrorRadioButtons_CheckedChanged);
-            }
-            for (int i = 0; i < ColormonoRadioButtons.Length; i++)
-            {
-                ColormonoRadioButtons[i].CheckedChanged += new EventHandler(ColormonoRadioButtons_CheckedChanged);
-            }
-            for (int i = 0; i < GammaRadioButtons.Length; i++)
-            {
-                GammaRadioButtons[i].CheckedChanged += new EventHandler(GammaRadioButtons_CheckedChanged);
+                for (int i = 0; i < groups[g].Length; i++)
+                {
+                    groups[g][i].CheckedChanged += handlers[g];
+                }
             }
             for (int i = 0; i < GammaManualNumericUpDown.Length; i++)
             {
