@@ -26,14 +26,14 @@ namespace ELLARIA
             {
                 string[] x = new string[42];
                 string line;
-                bool temp;
+                bool temp = communication_enabled;
 
                 // The file is read as Shift_JIS so text saved by the matching save routine reads
-                // back line for line; each line fills one slot of x in order.
+                // back line for line; each of the first 42 lines fills one slot of x in order.
                 using (StreamReader sr = new StreamReader(dlg.FileName, Encoding.GetEncoding("Shift_JIS")))
                 {
                     int i = 0;
-                    while ((line = sr.ReadLine()) != null)
+                    while (i < x.Length && (line = sr.ReadLine()) != null)
                     {
                         x[i] = line;
                         i++;
@@ -203,6 +203,7 @@ namespace ELLARIA
 
             // Every failed range check in the nested blocks above ends here, as do the goto jumps.
             ERROR:
+                communication_enabled = temp;
                 System.Windows.Forms.MessageBox.Show("This file is invalid.");
             }
         }

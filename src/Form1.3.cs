@@ -135,8 +135,8 @@ namespace ELLARIA
             }
             i2cWrite(slave_rom, wdata, 2);
 
-            // 0x16 = 22 is the slot the memory read uses for the video level. For PAL, 0x38 = 56
-            // is the slot it checks for 0xFF before using the value.
+            // 0x16 = 22 is the slot the memory read uses for the video level, and 0x38 = 56 for PAL.
+            // It checks the slot for 0xFF before using the value.
             if (N_P == 0)
             {
                 wdata[0] = 0x16;
@@ -397,7 +397,7 @@ namespace ELLARIA
             textBox_video.Text = (rom_read_data[7, 22]).ToString();
             if (N_P == 0)
             {
-                if (rom_read_data[7, 54] == 0xFF)
+                if (rom_read_data[7, 22] == 0xFF)
                 {
                     trackBar_video.Value = 14;
                     textBox_video.Text = (14).ToString();
@@ -983,6 +983,7 @@ namespace ELLARIA
                 }
                 num++;
             }
+            sr.Close();
 
             byte[] wdat = new byte[17];
 

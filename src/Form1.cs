@@ -801,7 +801,7 @@ namespace ELLARIA
             txdata[1] = 0x03;
             i2cWrite(0x66, txdata, 2);
             txdata[0] = 0x1B;
-            txdata[1] = (byte)((int)numericUpDown_wb_manual_rgain.Value >> 16);
+            txdata[1] = (byte)((int)numericUpDown_wb_manual_rgain.Value >> 8);
             txdata[2] = (byte)((int)numericUpDown_wb_manual_rgain.Value & 0xFF);
             i2cWrite(0x66, txdata, 3);
         }
@@ -817,7 +817,7 @@ namespace ELLARIA
             i2cWrite(0x66, txdata, 2);
 
             txdata[0] = 0x1F;
-            txdata[1] = (byte)((int)numericUpDown_wb_manual_bgain.Value >> 16);
+            txdata[1] = (byte)((int)numericUpDown_wb_manual_bgain.Value >> 8);
             txdata[2] = (byte)((int)numericUpDown_wb_manual_bgain.Value & 0xFF);
             i2cWrite(0x66, txdata, 3);
         }

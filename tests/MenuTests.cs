@@ -32,6 +32,7 @@ namespace CameraControl.Tests
 
                 setup.Value = 3;
                 find<RadioButton>(form, "radioButton_mirror_off").Checked = true;
+                File.AppendAllText(path, Environment.NewLine);
                 Assert.Equal(new[] { "Open" }, answering(() => menu(form, "menuFileLoad").PerformClick(), path));
                 Assert.Equal(9, setup.Value);
                 Assert.True(vertical.Checked);
@@ -41,10 +42,11 @@ namespace CameraControl.Tests
         }
 
         [Fact]
-        public void load_of_a_file_with_a_wrong_first_line_shows_its_message_and_changes_nothing()
+        public void load_of_an_invalid_file_shows_its_message_and_keeps_the_camera_connected()
         {
             using (Form form = start())
             {
+                click_connect(form);
                 TrackBar setup = find<TrackBar>(form, "trackBar_setup");
                 setup.Value = 9;
                 string path = save(form);
@@ -56,6 +58,14 @@ namespace CameraControl.Tests
                 var said = answering(() => menu(form, "menuFileLoad").PerformClick(), path, "OK");
                 Assert.Equal(new[] { "Open", "This file is invalid." }, said);
                 Assert.Equal(3, setup.Value);
+
+                lines[0] = "ycvge";
+                lines[5] = "11";
+                File.WriteAllLines(path, lines);
+                said = answering(() => menu(form, "menuFileLoad").PerformClick(), path, "OK");
+                Assert.Equal(new[] { "Open", "This file is invalid." }, said);
+                setup.Value = 6;
+                Assert.Equal(18, sensor(0x06, 0xBB, 1)[0]);
                 File.Delete(path);
             }
         }
@@ -94,18 +104,23 @@ namespace CameraControl.Tests
                 TrackBar setup = find<TrackBar>(form, "trackBar_setup");
                 RadioButton gamma_060 = find<RadioButton>(form, "radioButton_gamma_060");
                 NumericUpDown cs = find<NumericUpDown>(form, "numericUpDown_colormono_cs");
+                TrackBar video = find<TrackBar>(form, "trackBar_video");
                 setup.Value = 9;
                 gamma_060.Checked = true;
                 cs.Value = 10;
+                video.Value = 30;
+                write(0xAE, 54, 0xFF);
                 Assert.Equal(new[] { "Finished." }, answering(() => menu(form, "menuToolAllROMwrite").PerformClick(), "OK"));
 
                 setup.Value = 2;
                 find<RadioButton>(form, "radioButton_gamma_100").Checked = true;
                 cs.Value = 3;
+                video.Value = 10;
                 Assert.Equal(new[] { "Finished." }, answering(() => menu(form, "menuToolAllROMread").PerformClick(), "OK"));
                 Assert.Equal(9, setup.Value);
                 Assert.True(gamma_060.Checked);
                 Assert.Equal(10, cs.Value);
+                Assert.Equal(30, video.Value);
             }
         }
 
