@@ -75,14 +75,14 @@ namespace ELLARIA
             this.trackBar_setup = new System.Windows.Forms.TrackBar();
             this.tabBrightness = new System.Windows.Forms.TabPage();
             this.groupBox_brightness = new System.Windows.Forms.GroupBox();
-            this.label8 = new System.Windows.Forms.Label();
+            this.label_brightness_100 = new System.Windows.Forms.Label();
             this.trackBar_brightness = new System.Windows.Forms.TrackBar();
-            this.label10 = new System.Windows.Forms.Label();
-            this.label11 = new System.Windows.Forms.Label();
-            this.label12 = new System.Windows.Forms.Label();
-            this.label13 = new System.Windows.Forms.Label();
-            this.label14 = new System.Windows.Forms.Label();
-            this.label15 = new System.Windows.Forms.Label();
+            this.label_brightness_90 = new System.Windows.Forms.Label();
+            this.label_brightness_80 = new System.Windows.Forms.Label();
+            this.label_brightness_70 = new System.Windows.Forms.Label();
+            this.label_brightness_60 = new System.Windows.Forms.Label();
+            this.label_brightness_110 = new System.Windows.Forms.Label();
+            this.label_brightness_50 = new System.Windows.Forms.Label();
             this.radioButton_brightness_100 = new System.Windows.Forms.RadioButton();
             this.radioButton_brightness_075 = new System.Windows.Forms.RadioButton();
             this.radioButton_brightness_manual = new System.Windows.Forms.RadioButton();
@@ -114,7 +114,7 @@ namespace ELLARIA
             this.groupBox_colormono_color = new System.Windows.Forms.GroupBox();
             this.label_colormono_cb = new System.Windows.Forms.Label();
             this.numericUpDown_colormono_cr = new System.Windows.Forms.NumericUpDown();
-            this.label9 = new System.Windows.Forms.Label();
+            this.label_colormono_cr = new System.Windows.Forms.Label();
             this.numericUpDown_colormono_cb = new System.Windows.Forms.NumericUpDown();
             this.numericUpDown_colormono_cs = new System.Windows.Forms.NumericUpDown();
             this.label_colormono_cs = new System.Windows.Forms.Label();
@@ -123,14 +123,14 @@ namespace ELLARIA
             this.radioButton_colormono_color = new System.Windows.Forms.RadioButton();
             this.tabGamma = new System.Windows.Forms.TabPage();
             this.groupBox_gamma_manual = new System.Windows.Forms.GroupBox();
-            this.label7 = new System.Windows.Forms.Label();
+            this.label_gamma_manual_13 = new System.Windows.Forms.Label();
             this.chart_gamma = new System.Windows.Forms.DataVisualization.Charting.Chart();
-            this.label6 = new System.Windows.Forms.Label();
-            this.label5 = new System.Windows.Forms.Label();
-            this.label4 = new System.Windows.Forms.Label();
-            this.label3 = new System.Windows.Forms.Label();
-            this.label2 = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
+            this.label_gamma_manual_11 = new System.Windows.Forms.Label();
+            this.label_gamma_manual_09 = new System.Windows.Forms.Label();
+            this.label_gamma_manual_07 = new System.Windows.Forms.Label();
+            this.label_gamma_manual_05 = new System.Windows.Forms.Label();
+            this.label_gamma_manual_03 = new System.Windows.Forms.Label();
+            this.label_gamma_manual_01 = new System.Windows.Forms.Label();
             this.textBox_gamma_manual_14 = new System.Windows.Forms.TextBox();
             this.textBox_gamma_manual_13 = new System.Windows.Forms.TextBox();
             this.textBox_gamma_manual_12 = new System.Windows.Forms.TextBox();
@@ -195,10 +195,10 @@ namespace ELLARIA
             this.button_rom_read = new System.Windows.Forms.Button();
             this.button_rom_write = new System.Windows.Forms.Button();
             this.button_all_read = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
+            this.button_group_read = new System.Windows.Forms.Button();
             this.dataGridView = new System.Windows.Forms.DataGridView();
-            this.button2 = new System.Windows.Forms.Button();
-            this.button3 = new System.Windows.Forms.Button();
+            this.button_load_csv = new System.Windows.Forms.Button();
+            this.button_rom_all_read = new System.Windows.Forms.Button();
             this.textBox_information = new System.Windows.Forms.TextBox();
             this.progressBar_initial = new System.Windows.Forms.ProgressBar();
             this.button4 = new System.Windows.Forms.Button();
@@ -727,28 +727,28 @@ namespace ELLARIA
             // 
             // groupBox_brightness
             // 
-            this.groupBox_brightness.Controls.Add(this.label8);
+            this.groupBox_brightness.Controls.Add(this.label_brightness_100);
             this.groupBox_brightness.Controls.Add(this.trackBar_brightness);
-            this.groupBox_brightness.Controls.Add(this.label10);
-            this.groupBox_brightness.Controls.Add(this.label11);
-            this.groupBox_brightness.Controls.Add(this.label12);
-            this.groupBox_brightness.Controls.Add(this.label13);
-            this.groupBox_brightness.Controls.Add(this.label14);
-            this.groupBox_brightness.Controls.Add(this.label15);
+            this.groupBox_brightness.Controls.Add(this.label_brightness_90);
+            this.groupBox_brightness.Controls.Add(this.label_brightness_80);
+            this.groupBox_brightness.Controls.Add(this.label_brightness_70);
+            this.groupBox_brightness.Controls.Add(this.label_brightness_60);
+            this.groupBox_brightness.Controls.Add(this.label_brightness_110);
+            this.groupBox_brightness.Controls.Add(this.label_brightness_50);
             this.groupBox_brightness.Location = new System.Drawing.Point(3, 69);
             this.groupBox_brightness.Name = "groupBox_brightness";
             this.groupBox_brightness.Size = new System.Drawing.Size(374, 82);
             this.groupBox_brightness.TabIndex = 27;
             this.groupBox_brightness.TabStop = false;
             // 
-            // label8
+            // label_brightness_100
             // 
-            this.label8.AutoSize = true;
-            this.label8.Location = new System.Drawing.Point(265, 15);
-            this.label8.Name = "label8";
-            this.label8.Size = new System.Drawing.Size(23, 12);
-            this.label8.TabIndex = 29;
-            this.label8.Text = "100";
+            this.label_brightness_100.AutoSize = true;
+            this.label_brightness_100.Location = new System.Drawing.Point(265, 15);
+            this.label_brightness_100.Name = "label_brightness_100";
+            this.label_brightness_100.Size = new System.Drawing.Size(23, 12);
+            this.label_brightness_100.TabIndex = 29;
+            this.label_brightness_100.Text = "100";
             // 
             // trackBar_brightness
             // 
@@ -762,59 +762,59 @@ namespace ELLARIA
             this.trackBar_brightness.Value = 22;
             this.trackBar_brightness.ValueChanged += new System.EventHandler(this.trackBar_brightness_ValueChanged);
             // 
-            // label10
+            // label_brightness_90
             // 
-            this.label10.AutoSize = true;
-            this.label10.Location = new System.Drawing.Point(216, 15);
-            this.label10.Name = "label10";
-            this.label10.Size = new System.Drawing.Size(17, 12);
-            this.label10.TabIndex = 28;
-            this.label10.Text = "90";
+            this.label_brightness_90.AutoSize = true;
+            this.label_brightness_90.Location = new System.Drawing.Point(216, 15);
+            this.label_brightness_90.Name = "label_brightness_90";
+            this.label_brightness_90.Size = new System.Drawing.Size(17, 12);
+            this.label_brightness_90.TabIndex = 28;
+            this.label_brightness_90.Text = "90";
             // 
-            // label11
+            // label_brightness_80
             // 
-            this.label11.AutoSize = true;
-            this.label11.Location = new System.Drawing.Point(163, 15);
-            this.label11.Name = "label11";
-            this.label11.Size = new System.Drawing.Size(17, 12);
-            this.label11.TabIndex = 27;
-            this.label11.Text = "80";
+            this.label_brightness_80.AutoSize = true;
+            this.label_brightness_80.Location = new System.Drawing.Point(163, 15);
+            this.label_brightness_80.Name = "label_brightness_80";
+            this.label_brightness_80.Size = new System.Drawing.Size(17, 12);
+            this.label_brightness_80.TabIndex = 27;
+            this.label_brightness_80.Text = "80";
             // 
-            // label12
+            // label_brightness_70
             // 
-            this.label12.AutoSize = true;
-            this.label12.Location = new System.Drawing.Point(110, 15);
-            this.label12.Name = "label12";
-            this.label12.Size = new System.Drawing.Size(17, 12);
-            this.label12.TabIndex = 26;
-            this.label12.Text = "70";
+            this.label_brightness_70.AutoSize = true;
+            this.label_brightness_70.Location = new System.Drawing.Point(110, 15);
+            this.label_brightness_70.Name = "label_brightness_70";
+            this.label_brightness_70.Size = new System.Drawing.Size(17, 12);
+            this.label_brightness_70.TabIndex = 26;
+            this.label_brightness_70.Text = "70";
             // 
-            // label13
+            // label_brightness_60
             // 
-            this.label13.AutoSize = true;
-            this.label13.Location = new System.Drawing.Point(59, 15);
-            this.label13.Name = "label13";
-            this.label13.Size = new System.Drawing.Size(17, 12);
-            this.label13.TabIndex = 25;
-            this.label13.Text = "60";
+            this.label_brightness_60.AutoSize = true;
+            this.label_brightness_60.Location = new System.Drawing.Point(59, 15);
+            this.label_brightness_60.Name = "label_brightness_60";
+            this.label_brightness_60.Size = new System.Drawing.Size(17, 12);
+            this.label_brightness_60.TabIndex = 25;
+            this.label_brightness_60.Text = "60";
             // 
-            // label14
+            // label_brightness_110
             // 
-            this.label14.AutoSize = true;
-            this.label14.Location = new System.Drawing.Point(320, 15);
-            this.label14.Name = "label14";
-            this.label14.Size = new System.Drawing.Size(53, 12);
-            this.label14.TabIndex = 23;
-            this.label14.Text = "110 [IRE]";
+            this.label_brightness_110.AutoSize = true;
+            this.label_brightness_110.Location = new System.Drawing.Point(320, 15);
+            this.label_brightness_110.Name = "label_brightness_110";
+            this.label_brightness_110.Size = new System.Drawing.Size(53, 12);
+            this.label_brightness_110.TabIndex = 23;
+            this.label_brightness_110.Text = "110 [IRE]";
             // 
-            // label15
+            // label_brightness_50
             // 
-            this.label15.AutoSize = true;
-            this.label15.Location = new System.Drawing.Point(6, 15);
-            this.label15.Name = "label15";
-            this.label15.Size = new System.Drawing.Size(17, 12);
-            this.label15.TabIndex = 22;
-            this.label15.Text = "50";
+            this.label_brightness_50.AutoSize = true;
+            this.label_brightness_50.Location = new System.Drawing.Point(6, 15);
+            this.label_brightness_50.Name = "label_brightness_50";
+            this.label_brightness_50.Size = new System.Drawing.Size(17, 12);
+            this.label_brightness_50.TabIndex = 22;
+            this.label_brightness_50.Text = "50";
             // 
             // radioButton_brightness_100
             // 
@@ -1161,7 +1161,7 @@ namespace ELLARIA
             // 
             this.groupBox_colormono_color.Controls.Add(this.label_colormono_cb);
             this.groupBox_colormono_color.Controls.Add(this.numericUpDown_colormono_cr);
-            this.groupBox_colormono_color.Controls.Add(this.label9);
+            this.groupBox_colormono_color.Controls.Add(this.label_colormono_cr);
             this.groupBox_colormono_color.Controls.Add(this.numericUpDown_colormono_cb);
             this.groupBox_colormono_color.Enabled = false;
             this.groupBox_colormono_color.Location = new System.Drawing.Point(238, 31);
@@ -1203,16 +1203,16 @@ namespace ELLARIA
             this.numericUpDown_colormono_cr.Visible = false;
             this.numericUpDown_colormono_cr.ValueChanged += new System.EventHandler(this.numericUpDown_colormono_cr_ValueChanged);
             // 
-            // label9
+            // label_colormono_cr
             // 
-            this.label9.AutoSize = true;
-            this.label9.Enabled = false;
-            this.label9.Location = new System.Drawing.Point(5, 45);
-            this.label9.Name = "label9";
-            this.label9.Size = new System.Drawing.Size(17, 12);
-            this.label9.TabIndex = 12;
-            this.label9.Text = "Cr";
-            this.label9.Visible = false;
+            this.label_colormono_cr.AutoSize = true;
+            this.label_colormono_cr.Enabled = false;
+            this.label_colormono_cr.Location = new System.Drawing.Point(5, 45);
+            this.label_colormono_cr.Name = "label_colormono_cr";
+            this.label_colormono_cr.Size = new System.Drawing.Size(17, 12);
+            this.label_colormono_cr.TabIndex = 12;
+            this.label_colormono_cr.Text = "Cr";
+            this.label_colormono_cr.Visible = false;
             // 
             // numericUpDown_colormono_cb
             // 
@@ -1319,14 +1319,14 @@ namespace ELLARIA
             // 
             // groupBox_gamma_manual
             // 
-            this.groupBox_gamma_manual.Controls.Add(this.label7);
+            this.groupBox_gamma_manual.Controls.Add(this.label_gamma_manual_13);
             this.groupBox_gamma_manual.Controls.Add(this.chart_gamma);
-            this.groupBox_gamma_manual.Controls.Add(this.label6);
-            this.groupBox_gamma_manual.Controls.Add(this.label5);
-            this.groupBox_gamma_manual.Controls.Add(this.label4);
-            this.groupBox_gamma_manual.Controls.Add(this.label3);
-            this.groupBox_gamma_manual.Controls.Add(this.label2);
-            this.groupBox_gamma_manual.Controls.Add(this.label1);
+            this.groupBox_gamma_manual.Controls.Add(this.label_gamma_manual_11);
+            this.groupBox_gamma_manual.Controls.Add(this.label_gamma_manual_09);
+            this.groupBox_gamma_manual.Controls.Add(this.label_gamma_manual_07);
+            this.groupBox_gamma_manual.Controls.Add(this.label_gamma_manual_05);
+            this.groupBox_gamma_manual.Controls.Add(this.label_gamma_manual_03);
+            this.groupBox_gamma_manual.Controls.Add(this.label_gamma_manual_01);
             this.groupBox_gamma_manual.Controls.Add(this.textBox_gamma_manual_14);
             this.groupBox_gamma_manual.Controls.Add(this.textBox_gamma_manual_13);
             this.groupBox_gamma_manual.Controls.Add(this.textBox_gamma_manual_12);
@@ -1366,16 +1366,16 @@ namespace ELLARIA
             this.groupBox_gamma_manual.Text = "MANUAL";
             this.groupBox_gamma_manual.Visible = false;
             // 
-            // label7
+            // label_gamma_manual_13
             // 
-            this.label7.AutoSize = true;
-            this.label7.Enabled = false;
-            this.label7.Location = new System.Drawing.Point(245, 303);
-            this.label7.Name = "label7";
-            this.label7.Size = new System.Drawing.Size(8, 12);
-            this.label7.TabIndex = 38;
-            this.label7.Text = "|";
-            this.label7.Visible = false;
+            this.label_gamma_manual_13.AutoSize = true;
+            this.label_gamma_manual_13.Enabled = false;
+            this.label_gamma_manual_13.Location = new System.Drawing.Point(245, 303);
+            this.label_gamma_manual_13.Name = "label_gamma_manual_13";
+            this.label_gamma_manual_13.Size = new System.Drawing.Size(8, 12);
+            this.label_gamma_manual_13.TabIndex = 38;
+            this.label_gamma_manual_13.Text = "|";
+            this.label_gamma_manual_13.Visible = false;
             // 
             // chart_gamma
             // 
@@ -1413,71 +1413,71 @@ namespace ELLARIA
             this.chart_gamma.Text = "chart1";
             this.chart_gamma.Visible = false;
             // 
-            // label6
+            // label_gamma_manual_11
             // 
-            this.label6.AutoSize = true;
-            this.label6.Enabled = false;
-            this.label6.Location = new System.Drawing.Point(209, 303);
-            this.label6.Name = "label6";
-            this.label6.Size = new System.Drawing.Size(8, 12);
-            this.label6.TabIndex = 37;
-            this.label6.Text = "|";
-            this.label6.Visible = false;
+            this.label_gamma_manual_11.AutoSize = true;
+            this.label_gamma_manual_11.Enabled = false;
+            this.label_gamma_manual_11.Location = new System.Drawing.Point(209, 303);
+            this.label_gamma_manual_11.Name = "label_gamma_manual_11";
+            this.label_gamma_manual_11.Size = new System.Drawing.Size(8, 12);
+            this.label_gamma_manual_11.TabIndex = 37;
+            this.label_gamma_manual_11.Text = "|";
+            this.label_gamma_manual_11.Visible = false;
             // 
-            // label5
+            // label_gamma_manual_09
             // 
-            this.label5.AutoSize = true;
-            this.label5.Enabled = false;
-            this.label5.Location = new System.Drawing.Point(173, 303);
-            this.label5.Name = "label5";
-            this.label5.Size = new System.Drawing.Size(8, 12);
-            this.label5.TabIndex = 36;
-            this.label5.Text = "|";
-            this.label5.Visible = false;
+            this.label_gamma_manual_09.AutoSize = true;
+            this.label_gamma_manual_09.Enabled = false;
+            this.label_gamma_manual_09.Location = new System.Drawing.Point(173, 303);
+            this.label_gamma_manual_09.Name = "label_gamma_manual_09";
+            this.label_gamma_manual_09.Size = new System.Drawing.Size(8, 12);
+            this.label_gamma_manual_09.TabIndex = 36;
+            this.label_gamma_manual_09.Text = "|";
+            this.label_gamma_manual_09.Visible = false;
             // 
-            // label4
+            // label_gamma_manual_07
             // 
-            this.label4.AutoSize = true;
-            this.label4.Enabled = false;
-            this.label4.Location = new System.Drawing.Point(137, 303);
-            this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(8, 12);
-            this.label4.TabIndex = 35;
-            this.label4.Text = "|";
-            this.label4.Visible = false;
+            this.label_gamma_manual_07.AutoSize = true;
+            this.label_gamma_manual_07.Enabled = false;
+            this.label_gamma_manual_07.Location = new System.Drawing.Point(137, 303);
+            this.label_gamma_manual_07.Name = "label_gamma_manual_07";
+            this.label_gamma_manual_07.Size = new System.Drawing.Size(8, 12);
+            this.label_gamma_manual_07.TabIndex = 35;
+            this.label_gamma_manual_07.Text = "|";
+            this.label_gamma_manual_07.Visible = false;
             // 
-            // label3
+            // label_gamma_manual_05
             // 
-            this.label3.AutoSize = true;
-            this.label3.Enabled = false;
-            this.label3.Location = new System.Drawing.Point(101, 303);
-            this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(8, 12);
-            this.label3.TabIndex = 34;
-            this.label3.Text = "|";
-            this.label3.Visible = false;
+            this.label_gamma_manual_05.AutoSize = true;
+            this.label_gamma_manual_05.Enabled = false;
+            this.label_gamma_manual_05.Location = new System.Drawing.Point(101, 303);
+            this.label_gamma_manual_05.Name = "label_gamma_manual_05";
+            this.label_gamma_manual_05.Size = new System.Drawing.Size(8, 12);
+            this.label_gamma_manual_05.TabIndex = 34;
+            this.label_gamma_manual_05.Text = "|";
+            this.label_gamma_manual_05.Visible = false;
             // 
-            // label2
+            // label_gamma_manual_03
             // 
-            this.label2.AutoSize = true;
-            this.label2.Enabled = false;
-            this.label2.Location = new System.Drawing.Point(65, 303);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(8, 12);
-            this.label2.TabIndex = 33;
-            this.label2.Text = "|";
-            this.label2.Visible = false;
+            this.label_gamma_manual_03.AutoSize = true;
+            this.label_gamma_manual_03.Enabled = false;
+            this.label_gamma_manual_03.Location = new System.Drawing.Point(65, 303);
+            this.label_gamma_manual_03.Name = "label_gamma_manual_03";
+            this.label_gamma_manual_03.Size = new System.Drawing.Size(8, 12);
+            this.label_gamma_manual_03.TabIndex = 33;
+            this.label_gamma_manual_03.Text = "|";
+            this.label_gamma_manual_03.Visible = false;
             // 
-            // label1
+            // label_gamma_manual_01
             // 
-            this.label1.AutoSize = true;
-            this.label1.Enabled = false;
-            this.label1.Location = new System.Drawing.Point(29, 304);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(8, 12);
-            this.label1.TabIndex = 26;
-            this.label1.Text = "|";
-            this.label1.Visible = false;
+            this.label_gamma_manual_01.AutoSize = true;
+            this.label_gamma_manual_01.Enabled = false;
+            this.label_gamma_manual_01.Location = new System.Drawing.Point(29, 304);
+            this.label_gamma_manual_01.Name = "label_gamma_manual_01";
+            this.label_gamma_manual_01.Size = new System.Drawing.Size(8, 12);
+            this.label_gamma_manual_01.TabIndex = 26;
+            this.label_gamma_manual_01.Text = "|";
+            this.label_gamma_manual_01.Visible = false;
             // 
             // textBox_gamma_manual_14
             // 
@@ -2260,16 +2260,16 @@ namespace ELLARIA
             this.button_all_read.UseVisualStyleBackColor = true;
             this.button_all_read.Click += new System.EventHandler(this.button_all_read_Click);
             // 
-            // button1
+            // button_group_read
             // 
-            this.button1.Location = new System.Drawing.Point(197, 525);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(75, 23);
-            this.button1.TabIndex = 20;
-            this.button1.TabStop = false;
-            this.button1.Text = "Group Read";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.button_group_read.Location = new System.Drawing.Point(197, 525);
+            this.button_group_read.Name = "button_group_read";
+            this.button_group_read.Size = new System.Drawing.Size(75, 23);
+            this.button_group_read.TabIndex = 20;
+            this.button_group_read.TabStop = false;
+            this.button_group_read.Text = "Group Read";
+            this.button_group_read.UseVisualStyleBackColor = true;
+            this.button_group_read.Click += new System.EventHandler(this.button_group_read_Click);
             // 
             // dataGridView
             // 
@@ -2283,27 +2283,27 @@ namespace ELLARIA
             this.dataGridView.TabIndex = 21;
             this.dataGridView.TabStop = false;
             // 
-            // button2
+            // button_load_csv
             // 
-            this.button2.Location = new System.Drawing.Point(197, 552);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(75, 23);
-            this.button2.TabIndex = 22;
-            this.button2.TabStop = false;
-            this.button2.Text = "load CSV";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.button_load_csv.Location = new System.Drawing.Point(197, 552);
+            this.button_load_csv.Name = "button_load_csv";
+            this.button_load_csv.Size = new System.Drawing.Size(75, 23);
+            this.button_load_csv.TabIndex = 22;
+            this.button_load_csv.TabStop = false;
+            this.button_load_csv.Text = "load CSV";
+            this.button_load_csv.UseVisualStyleBackColor = true;
+            this.button_load_csv.Click += new System.EventHandler(this.button_load_csv_Click);
             // 
-            // button3
+            // button_rom_all_read
             // 
-            this.button3.Location = new System.Drawing.Point(12, 496);
-            this.button3.Name = "button3";
-            this.button3.Size = new System.Drawing.Size(199, 23);
-            this.button3.TabIndex = 23;
-            this.button3.TabStop = false;
-            this.button3.Text = "ROM All read";
-            this.button3.UseVisualStyleBackColor = true;
-            this.button3.Click += new System.EventHandler(this.button3_Click);
+            this.button_rom_all_read.Location = new System.Drawing.Point(12, 496);
+            this.button_rom_all_read.Name = "button_rom_all_read";
+            this.button_rom_all_read.Size = new System.Drawing.Size(199, 23);
+            this.button_rom_all_read.TabIndex = 23;
+            this.button_rom_all_read.TabStop = false;
+            this.button_rom_all_read.Text = "ROM All read";
+            this.button_rom_all_read.UseVisualStyleBackColor = true;
+            this.button_rom_all_read.Click += new System.EventHandler(this.button_rom_all_read_Click);
             // 
             // textBox_information
             // 
@@ -2343,10 +2343,10 @@ namespace ELLARIA
             this.Controls.Add(this.trackBar_video);
             this.Controls.Add(this.progressBar_initial);
             this.Controls.Add(this.textBox_information);
-            this.Controls.Add(this.button3);
-            this.Controls.Add(this.button2);
+            this.Controls.Add(this.button_rom_all_read);
+            this.Controls.Add(this.button_load_csv);
             this.Controls.Add(this.dataGridView);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.button_group_read);
             this.Controls.Add(this.button_all_read);
             this.Controls.Add(this.button_rom_write);
             this.Controls.Add(this.button_rom_read);
@@ -2482,14 +2482,14 @@ namespace ELLARIA
         private System.Windows.Forms.TrackBar trackBar_setup;
         private System.Windows.Forms.TabPage tabBrightness;
         private System.Windows.Forms.GroupBox groupBox_brightness;
-        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label label_brightness_100;
         private System.Windows.Forms.TrackBar trackBar_brightness;
-        private System.Windows.Forms.Label label10;
-        private System.Windows.Forms.Label label11;
-        private System.Windows.Forms.Label label12;
-        private System.Windows.Forms.Label label13;
-        private System.Windows.Forms.Label label14;
-        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label label_brightness_90;
+        private System.Windows.Forms.Label label_brightness_80;
+        private System.Windows.Forms.Label label_brightness_70;
+        private System.Windows.Forms.Label label_brightness_60;
+        private System.Windows.Forms.Label label_brightness_110;
+        private System.Windows.Forms.Label label_brightness_50;
         private System.Windows.Forms.RadioButton radioButton_brightness_100;
         private System.Windows.Forms.RadioButton radioButton_brightness_075;
         private System.Windows.Forms.RadioButton radioButton_brightness_manual;
@@ -2521,7 +2521,7 @@ namespace ELLARIA
         private System.Windows.Forms.GroupBox groupBox_colormono_color;
         private System.Windows.Forms.Label label_colormono_cb;
         private System.Windows.Forms.NumericUpDown numericUpDown_colormono_cr;
-        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label label_colormono_cr;
         private System.Windows.Forms.NumericUpDown numericUpDown_colormono_cb;
         private System.Windows.Forms.NumericUpDown numericUpDown_colormono_cs;
         private System.Windows.Forms.Label label_colormono_cs;
@@ -2530,14 +2530,14 @@ namespace ELLARIA
         private System.Windows.Forms.RadioButton radioButton_colormono_color;
         private System.Windows.Forms.TabPage tabGamma;
         private System.Windows.Forms.GroupBox groupBox_gamma_manual;
-        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label_gamma_manual_13;
         private System.Windows.Forms.DataVisualization.Charting.Chart chart_gamma;
-        private System.Windows.Forms.Label label6;
-        private System.Windows.Forms.Label label5;
-        private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label_gamma_manual_11;
+        private System.Windows.Forms.Label label_gamma_manual_09;
+        private System.Windows.Forms.Label label_gamma_manual_07;
+        private System.Windows.Forms.Label label_gamma_manual_05;
+        private System.Windows.Forms.Label label_gamma_manual_03;
+        private System.Windows.Forms.Label label_gamma_manual_01;
         private System.Windows.Forms.TextBox textBox_gamma_manual_14;
         private System.Windows.Forms.TextBox textBox_gamma_manual_13;
         private System.Windows.Forms.TextBox textBox_gamma_manual_12;
@@ -2602,10 +2602,10 @@ namespace ELLARIA
         private System.Windows.Forms.Button button_rom_read;
         private System.Windows.Forms.Button button_rom_write;
         private System.Windows.Forms.Button button_all_read;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button button_group_read;
         private System.Windows.Forms.DataGridView dataGridView;
-        private System.Windows.Forms.Button button2;
-        private System.Windows.Forms.Button button3;
+        private System.Windows.Forms.Button button_load_csv;
+        private System.Windows.Forms.Button button_rom_all_read;
         private System.Windows.Forms.TextBox textBox_information;
         private System.Windows.Forms.ProgressBar progressBar_initial;
         private System.Windows.Forms.Button button4;

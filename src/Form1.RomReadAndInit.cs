@@ -816,14 +816,14 @@ namespace ELLARIA
                 }
             }
 
-            Boolean wb_tmp = true;
+            Boolean wb_user = true;
             // Bit 2 of register 0x04 clear means auto white balance. Otherwise the R and B gains
             // are matched against the four preset rows, unless memory offset 0x0D holds 5. Without
             // a match, index 5 is chosen.
             if ((rdata_read[0] & 0x04) == 0x00)
             {
                 WbRadioButtons[0].Checked = true;
-                wb_tmp = false;
+                wb_user = false;
             }
             else
             {
@@ -834,11 +834,11 @@ namespace ELLARIA
                     if (wb[i1, 0] == rdata_read[21] && wb[i1, 1] == rdata_read[23] && rdata[0] != 0x05)
                     {
                         WbRadioButtons[i1 + 1].Checked = true;
-                        wb_tmp = false;
+                        wb_user = false;
                     }
                 }
             }
-            if (wb_tmp)
+            if (wb_user)
             {
                 WbRadioButtons[5].Checked = true;
             }
@@ -1088,15 +1088,15 @@ namespace ELLARIA
         {
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void button_group_read_Click(object sender, EventArgs e)
         {
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void button_load_csv_Click(object sender, EventArgs e)
         {
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void button_rom_all_read_Click(object sender, EventArgs e)
         {
         }
 
