@@ -26,6 +26,9 @@ namespace ELLARIA
             {
                 string[] x = new string[42];
                 string line;
+                // The current communication_enabled state is saved in temp so handlers
+                // fired by the control updates below can be kept from sending to the
+                // camera, and is restored later.
                 bool temp = communication_enabled;
 
                 // The file is read as Shift_JIS so text saved by the matching save routine reads
@@ -53,10 +56,6 @@ namespace ELLARIA
                         // read from line 1 picks the AE mode.
                         AeRadioButtons[Convert.ToByte(x[1])].Checked = true;
 
-                        // The current communication_enabled state is saved in temp so handlers
-                        // fired by the control updates below can be kept from sending to the
-                        // camera, and is restored later.
-                        temp = communication_enabled;
                         communication_enabled = false;
                         if (Convert.ToByte(x[2]) >= 0 && Convert.ToByte(x[2]) <= 1)
                         {
@@ -224,7 +223,6 @@ namespace ELLARIA
                 // manual, cs, cb and cr. menuFileLoad_Click reads the same positions.
                 string[] x = new string[42];
                 x[0] = "ycvge";
-                bool temp;
 
                 // The index of the checked radio button in each group is stored, not its label.
                 // Reordering a group's array changes what saved files mean.
@@ -328,8 +326,7 @@ namespace ELLARIA
                 
                 // Passing false as the append flag makes the writer overwrite an existing file
                 // instead of adding to it.
-                temp = false;
-                using (StreamWriter writer = new StreamWriter(dlg.FileName, temp))
+                using (StreamWriter writer = new StreamWriter(dlg.FileName, false))
                 {
                     for (int i = 0; i < x.Length; i++)
                     {

@@ -354,7 +354,7 @@ namespace ELLARIA
                 if (rom_read_data[7, 55] == 0xFF)
                 {
                     trackBar_brightness.Value = 23;
-                    textBox_brightness.Text = (23).ToString();
+                    textBox_brightness.Text = "23";
                 }
                 else
                 {
@@ -400,7 +400,7 @@ namespace ELLARIA
                 if (rom_read_data[7, 22] == 0xFF)
                 {
                     trackBar_video.Value = 14;
-                    textBox_video.Text = (14).ToString();
+                    textBox_video.Text = "14";
                 }
                 else
                 {
@@ -414,7 +414,7 @@ namespace ELLARIA
                 if (rom_read_data[7, 56] == 0xFF)
                 {
                     trackBar_video.Value = 16;              //PAL-defalut
-                    textBox_video.Text = (16).ToString();
+                    textBox_video.Text = "16";
                 }
                 else
                 {
@@ -956,7 +956,6 @@ namespace ELLARIA
         /// </summary>
         private void menuToolInitializeRom_Click(object sender, EventArgs e)
         {
-            new Form1();
             if (MessageBox.Show("EEPROM is initialized. Do you continue ?", "", MessageBoxButtons.YesNo) == DialogResult.No)
             {
                 return;

@@ -682,7 +682,7 @@ namespace ELLARIA
         private void trackBar_brightness_ValueChanged(object sender, EventArgs e)
         {
             textBox_brightness.Text = trackBar_brightness.Value.ToString();
-            brightness_setting(System.Convert.ToByte(trackBar_brightness.Value));
+            brightness_setting(trackBar_brightness.Value);
         }
         private void brightness_setting(int ire)
         {
@@ -728,8 +728,8 @@ namespace ELLARIA
                         // rows 0 to 3, so the form shows the values that would be sent.
                         if (ctrl > 0 && ctrl < 5)
                         {
-                            numericUpDown_wb_manual_rgain.Value = (decimal)wb[ctrl - 1, 0];
-                            numericUpDown_wb_manual_bgain.Value = (decimal)wb[ctrl - 1, 1];
+                            numericUpDown_wb_manual_rgain.Value = wb[ctrl - 1, 0];
+                            numericUpDown_wb_manual_bgain.Value = wb[ctrl - 1, 1];
                         }
                         return;
                     }
@@ -747,8 +747,6 @@ namespace ELLARIA
                         rxdata[0] = (byte)(rxdata[0] & 0xFB);
                         numericUpDown_wb_manual_rgain.Enabled = false;
                         numericUpDown_wb_manual_bgain.Enabled = false;
-                        communication_enabled = false;
-                        communication_enabled = true;
                     }
                     else
                     {
@@ -771,11 +769,11 @@ namespace ELLARIA
                         txdata[0] = 0x1C;
                         txdata[1] = wb[ctrl - 1, 0];
                         i2cWrite(0x66, txdata, 2);
-                        numericUpDown_wb_manual_rgain.Value = (decimal)wb[ctrl - 1, 0];
+                        numericUpDown_wb_manual_rgain.Value = wb[ctrl - 1, 0];
                         txdata[0] = 0x20;
                         txdata[1] = wb[ctrl - 1, 1];
                         i2cWrite(0x66, txdata, 2);
-                        numericUpDown_wb_manual_bgain.Value = (decimal)wb[ctrl - 1, 1];
+                        numericUpDown_wb_manual_bgain.Value = wb[ctrl - 1, 1];
                     }
                     else if (ctrl == 5)
                     {
@@ -783,9 +781,9 @@ namespace ELLARIA
                         txdata[1] = 0x03;
                         i2cWrite(0x66, txdata, 2);
                         AddressRead(0x66, new byte[] { 0x1C }, 1, ref rxdata, 1);
-                        numericUpDown_wb_manual_rgain.Value = (decimal)rxdata[0];
+                        numericUpDown_wb_manual_rgain.Value = rxdata[0];
                         AddressRead(0x66, new byte[] { 0x20 }, 1, ref rxdata, 1);
-                        numericUpDown_wb_manual_bgain.Value = (decimal)rxdata[0];
+                        numericUpDown_wb_manual_bgain.Value = rxdata[0];
                     }
                 }
             }
@@ -934,8 +932,8 @@ namespace ELLARIA
                     if (ctrl == 0)
                     {
                         checkBox_colormono_burst.Enabled = false;
-                        numericUpDown_colormono_cb.Value = (int)enc_Ugain;
-                        numericUpDown_colormono_cr.Value = (int)enc_Vgain;
+                        numericUpDown_colormono_cb.Value = enc_Ugain;
+                        numericUpDown_colormono_cr.Value = enc_Vgain;
                         numericUpDown_colormono_cs.Enabled = true;
                         numericUpDown_colormono_cb.Enabled = true;
                         numericUpDown_colormono_cr.Enabled = true;
@@ -980,7 +978,7 @@ namespace ELLARIA
                         else if (ctrl == 1)
                         {
                             txdata[0] = 0xBC;
-                            txdata[1] = (byte)(0x00);
+                            txdata[1] = 0x00;
                         }
                     }
                     i2cWrite(0x66, txdata, 2);
@@ -1029,7 +1027,7 @@ namespace ELLARIA
             }
             else
             {
-                txdata[1] = (byte)0xFF;
+                txdata[1] = 0xFF;
             }
             i2cWrite(0x66, txdata, 2);
         }
@@ -1111,7 +1109,7 @@ namespace ELLARIA
                         {
                             for (int j = 0; j < 15; j++)
                             {
-                                txdata[1 + j + (15 * g)] = (byte)gamma[ctrl, j];
+                                txdata[1 + j + (15 * g)] = gamma[ctrl, j];
                             }
                         }
                     }
@@ -1337,7 +1335,7 @@ namespace ELLARIA
                     readData[actualRead + i] = block[i];
                 }
 
-                actualRead += (byte)bytesRead;
+                actualRead += bytesRead;
             }
             while (actualRead < readDataSize);
 
