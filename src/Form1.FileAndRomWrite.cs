@@ -155,7 +155,7 @@ namespace ELLARIA
                                                                                                             // Lines 23 to 37 hold the 15 manual gamma points, in
                                                                                                             // the same order menuFileSave_Click writes them from
                                                                                                             // GammaManualNumericUpDown.
-                                                                                                            for (int i = 0; i < 15; i++)
+                                                                                                            for (int i = 0; i < GammaManualNumericUpDown.Length; i++)
                                                                                                             {
                                                                                                                 if (Convert.ToByte(x[23 + i]) < 0 && Convert.ToByte(x[23 + i]) > 255) { goto ERROR; }
                                                                                                                 GammaManualNumericUpDown[i].Value = Convert.ToByte(x[23 + i]);

@@ -424,7 +424,7 @@ namespace ELLARIA
             }
 
             // Offsets 25 to 39 hold the 15 manual gamma points written by write_gamma.
-            for (byte i = 0; i < 15; i++)
+            for (byte i = 0; i < GammaManualNumericUpDown.Length; i++)
             {
                 GammaManualNumericUpDown[i].Value = rom_read_data[7, (25 + i)];
             }
@@ -728,7 +728,7 @@ namespace ELLARIA
             // The BLC mode comes first from which ae_cwx1_l entry matches. If the same value
             // appears more than once, the last match wins. The target gain registers then decide
             // between neighbouring modes.
-            for (i = 0; i < 6; i++)
+            for (i = 0; i < ae_cwx1_l.Length; i++)
             {
                 if (ae_cwx1_l[i] == rdata_read[11])
                 {
@@ -788,7 +788,7 @@ namespace ELLARIA
             // Brightness is found only when all four BLC target registers hold the same table
             // entry. Entry 25 with a stored mode of 0, or entry 13 with a stored mode of 1, picks
             // a preset; anything else is treated as manual.
-            for (i = 0; i < 51; i++)
+            for (i = 0; i < brightness.Length; i++)
             {
                 if (rdata_read[16] == brightness[i] && rdata_read[17] == brightness[i] && rdata_read[18] == brightness[i] && rdata_read[19] == brightness[i])
                 {
@@ -870,7 +870,7 @@ namespace ELLARIA
             }
             GammaRadioButtons[temp].Checked = true;
 
-            for (i = 0; i < 15; i++)
+            for (i = 0; i < GammaManualNumericUpDown.Length; i++)
             {
                 GammaManualNumericUpDown[i].Value = rdata_read[32 + i];
             }

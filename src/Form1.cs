@@ -105,7 +105,7 @@ namespace ELLARIA
             }
 
             // Gain dB multiplies the time by 10^(dB/20). E.I. uses shutter item 0 alone.
-            for (int db = 0; db < 43; db++)
+            for (int db = 0; db < globalgain.Length; db++)
             {
                 globalgain[db] = (byte)(6 * db);
                 for (int np = 0; np < 2; np++)
@@ -1085,7 +1085,7 @@ namespace ELLARIA
                         radioButton_enhance_hard.Enabled = false;
                         radioButton_enhance_manual.Checked = true;
                         gamma_drawing();
-                        for (int i = 0; i < 15; i++)
+                        for (int i = 0; i < GammaManualTextBox.Length; i++)
                         {
                             GammaManualTextBox[i].Text = GammaManualNumericUpDown[i].Value.ToString();
                         }
@@ -1246,7 +1246,7 @@ namespace ELLARIA
         private void gamma_drawing()
         {
             chart_gamma.Series["GAMMA"].Points.Clear();
-            for (int i = 0; i < 15; i++)
+            for (int i = 0; i < GammaManualNumericUpDown.Length; i++)
             {
                 chart_gamma.Series["GAMMA"].Points.AddXY(i, GammaManualNumericUpDown[i].Value);
             }
